@@ -52,5 +52,7 @@ namespace TalleRia.Interop.SmXAudWizLib
         [global::System.Runtime.InteropServices.DispId(19)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void StartAudioWizardModal(global::TalleRia.Interop.SmXAudWizLib.SmXAudioWizardPages Pages, [global::System.Runtime.InteropServices.In] ulong a_parentWindow);
+
+        public virtual extern event global::TalleRia.Interop.SmXAudWizLib._DSmAudioWizardEvents_AudioWizardCompleteEventHandler AudioWizardComplete;
     }
 }

@@ -248,5 +248,36 @@ namespace TalleRia.Interop.SmXAudioLib {
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void PlayTone([In()] int ToneId);
+        
+        /// <summary>
+        /// The events of _DSmAudioEvents_Event and _DSmToneEvents_Event: the runtime adds and removes
+        /// each handler through the provider that the event interface names.
+        /// </summary>
+        public virtual extern event _DSmAudioEvents_ControlDeviceEventHandler ControlDevice;
+        
+        public virtual extern event _DSmAudioEvents_EOSEventHandler EOS;
+        
+        public virtual extern event _DSmAudioEvents_ErrorEventHandler Error;
+        
+        public virtual extern event _DSmAudioEvents_RecordModeEventHandler RecordMode;
+        
+        public virtual extern event _DSmAudioEvents_SoundLengthEventHandler SoundLength;
+        
+        public virtual extern event _DSmAudioEvents_SoundPositionEventHandler SoundPosition;
+        
+        public virtual extern event _DSmAudioEvents_StateEventHandler State;
+        
+        public virtual extern event _DSmAudioEvents_VolumeEventHandler Volume;
+        
+        public virtual extern event _DSmAudioEvents_DownloadLengthEventHandler DownloadLength;
+        
+        public virtual extern event _DSmAudioEvents_SpokenInstructionEventHandler SpokenInstruction;
+        
+        public virtual extern event _DSmAudioEvents_BarcodeEventHandler Barcode;
+        
+        public virtual extern event _DSmAudioEvents_AudioDeviceStateChangedEventHandler AudioDeviceStateChanged;
+                public virtual extern event _DSmToneEvents_ToneBeginPlayEventHandler ToneBeginPlay;
+        
+        public virtual extern event _DSmToneEvents_ToneEndPlayEventHandler ToneEndPlay;
     }
 }

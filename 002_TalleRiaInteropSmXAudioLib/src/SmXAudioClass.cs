@@ -304,6 +304,45 @@ namespace TalleRia.Interop.SmXAudioLib {
     }
 
     // ============================================================================
+    // Enumeration:         SmXRecordMode
+    // typedef enum
+    public enum SmXRecordMode
+    {
+        /// <summary>
+        /// The mode the RecordMode event reports: new audio is inserted, or overwrites what
+        /// follows the position, as SmXAudioLEDState's record states name them.
+        /// </summary>
+        smxaudRecordInsert                      = 0,
+        smxaudRecordOverwrite                   = 1
+    }
+
+    // ============================================================================
+    // Enumeration:         SmXLEDColor
+    // typedef enum
+    public enum SmXLEDColor
+    {
+        /// <summary>
+        /// The colour SetLED gives one LED of the control device; 0 turns it off.
+        /// </summary>
+        smxaudLEDOff                            = 0,
+        smxaudLEDGreen                          = 1,
+        smxaudLEDRed                            = 2
+    }
+
+    // ============================================================================
+    // Enumeration:         SmXLEDBlinkFrequency
+    // typedef enum
+    public enum SmXLEDBlinkFrequency
+    {
+        /// <summary>
+        /// How SetLED lets the LED blink; 0 keeps it steady.
+        /// </summary>
+        smxaudLEDSteady                         = 0,
+        smxaudLEDBlinkSlow                      = 1,
+        smxaudLEDBlinkFast                      = 2
+    }
+
+    // ============================================================================
     // Enumeration:         SmXAudioControlDeviceEvent
     // GUID:                {B55AA137-EF20-4BFB-9550-6051D317C0D6}
     // typedef enum

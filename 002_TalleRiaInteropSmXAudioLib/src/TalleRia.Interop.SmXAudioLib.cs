@@ -945,7 +945,7 @@ namespace TalleRia.Interop.SmXAudioLib
 		/// </summary>
 		public void Dispose()
 		{
-			this.Finalize();
+			Cleanup();
 			System.GC.SuppressFinalize(this);
 		}
 	}
@@ -990,6 +990,128 @@ namespace TalleRia.Interop.SmXAudioLib
 			m_dwCookie = 0;
 			m_ToneBeginPlayDelegate = null;
 			m_ToneEndPlayDelegate = null;
+		}
+	}
+
+	/// <summary>
+	/// Follows the audio provider's pattern for the tone notifications: one
+	/// _DSmToneEvents_SinkHelper per handler, advised on the component's tone connection point.
+	/// </summary>
+	internal sealed class _DSmToneEvents_EventProvider : _DSmToneEvents_Event, IDisposable
+	{
+		/// <summary>
+		/// Held weakly so the provider does not keep the component alive.
+		/// </summary>
+		private WeakReference m_wkConnectionPointContainer;
+
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+
+		private UCOMIConnectionPoint m_ConnectionPoint;
+
+		private void Init()
+		{
+			UCOMIConnectionPoint a = null;
+			Guid b = typeof(_DSmToneEvents).GUID;
+			((UCOMIConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref b, out a);
+			m_ConnectionPoint = a;
+			m_aEventSinkHelpers = new System.Collections.ArrayList();
+		}
+
+		/// <summary>
+		/// Advises a new sink, then lets a set its one delegate field, as add_ControlDevice does.
+		/// </summary>
+		private void Add(Action<_DSmToneEvents_SinkHelper> a)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+
+				_DSmToneEvents_SinkHelper b = new _DSmToneEvents_SinkHelper();
+				int c = default(int);
+
+				m_ConnectionPoint.Advise(b, out c);
+				b.m_dwCookie = c;
+				a(b);
+				m_aEventSinkHelpers.Add(b);
+			}
+		}
+
+		/// <summary>
+		/// Unadvises the first sink whose field, read by a, equals e, as remove_ControlDevice does;
+		/// after the last sink the connection point is released.
+		/// </summary>
+		private void Remove(Func<_DSmToneEvents_SinkHelper, Delegate> a, Delegate e)
+		{
+			lock (this)
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int b = m_aEventSinkHelpers.Count;
+
+					for (int c = 0; c < b; c += 1)
+					{
+						_DSmToneEvents_SinkHelper d = (_DSmToneEvents_SinkHelper)m_aEventSinkHelpers[c];
+
+						if (a(d) != null && a(d).Equals(e) == true)
+						{
+							m_aEventSinkHelpers.RemoveAt(c);
+
+							m_ConnectionPoint.Unadvise(d.m_dwCookie);
+
+							if (b == 1)
+							{
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+
+		public event _DSmToneEvents_ToneBeginPlayEventHandler ToneBeginPlay
+		{
+			add { Add(b => b.m_ToneBeginPlayDelegate = value); }
+			remove { Remove(b => b.m_ToneBeginPlayDelegate, value); }
+		}
+
+		public event _DSmToneEvents_ToneEndPlayEventHandler ToneEndPlay
+		{
+			add { Add(b => b.m_ToneEndPlayDelegate = value); }
+			remove { Remove(b => b.m_ToneEndPlayDelegate, value); }
+		}
+
+		public _DSmToneEvents_EventProvider(System.Object a)
+		{
+			m_wkConnectionPointContainer = new WeakReference((UCOMIConnectionPointContainer)a, false);
+		}
+
+		public void Dispose()
+		{
+			Cleanup();
+			System.GC.SuppressFinalize(this);
+		}
+
+		~_DSmToneEvents_EventProvider()
+		{
+			Cleanup();
+		}
+
+		/// <summary>
+		/// Unadvises every sink still advised and releases the connection point, as the audio
+		/// provider's cleanup does.
+		/// </summary>
+		private void Cleanup()
+		{
+			lock (this)
+			{
+				_DSmAudioEvents_EventProvider.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, c => ((_DSmToneEvents_SinkHelper)c).m_dwCookie);
+			}
 		}
 	}
 }
