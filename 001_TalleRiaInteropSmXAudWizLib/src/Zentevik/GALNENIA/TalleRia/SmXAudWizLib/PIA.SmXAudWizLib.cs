@@ -17,7 +17,7 @@ namespace Zentevik.GALNENIA.TalleRia.SmXAudWizLib
     /// CoClass makes "new SmSndWiz()" create SmSndWizClass.
     /// </summary>
     [ComImport, CoClass(typeof(SmSndWizClass)),
-     Guid("F7D5B279-AE31-11d4-88B0-0008C7691C18")]
+     Guid("F7D5B271-AE31-11d4-88B0-0008C7691C18")]
     public interface SmSndWiz
     {
     } 
