@@ -276,7 +276,8 @@ namespace TalleRia.Interop.SmXAudioLib {
         public virtual extern event _DSmAudioEvents_BarcodeEventHandler Barcode;
         
         public virtual extern event _DSmAudioEvents_AudioDeviceStateChangedEventHandler AudioDeviceStateChanged;
-                public virtual extern event _DSmToneEvents_ToneBeginPlayEventHandler ToneBeginPlay;
+        
+        public virtual extern event _DSmToneEvents_ToneBeginPlayEventHandler ToneBeginPlay;
         
         public virtual extern event _DSmToneEvents_ToneEndPlayEventHandler ToneEndPlay;
     }
