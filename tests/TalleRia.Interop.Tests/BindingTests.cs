@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
@@ -37,8 +38,24 @@ namespace TalleRia.Interop.Tests
         }
 
         /// <summary>
+        /// Each CoClass is a class implementing its interface, and the interface carries the ID of another
+        /// interface of that class, since a cast to it asks the object for that ID.
+        /// </summary>
+        private static void AssertCoClassesResolve(IEnumerable<Type> types)
+        {
+            var coclassInterfaces = types.Where(t => t.GetCustomAttribute<CoClassAttribute>() != null).ToList();
+            Assert.NotEmpty(coclassInterfaces);
+            foreach (Type type in coclassInterfaces)
+            {
+                Type coclass = type.GetCustomAttribute<CoClassAttribute>().CoClass;
+                Assert.True(coclass.IsClass && type.IsAssignableFrom(coclass), type.Name);
+                Assert.True(coclass.GetInterfaces().Any(i => i != type && i.GUID == type.GUID), $"{type.Name}: {type.GUID} is no interface ID of {coclass.Name}");
+            }
+        }
+
+        /// <summary>
         /// Each ComSourceInterfaces name resolves to an event interface of the assembly that the class
-        /// exposes through a ComEventInterface, and each CoClass is a class implementing its interface.
+        /// exposes through a ComEventInterface, and each CoClass resolves.
         /// </summary>
         private static void AssertSourcesAndCoClassesResolve(Assembly assembly)
         {
@@ -53,13 +70,7 @@ namespace TalleRia.Interop.Tests
                     Assert.Contains(coclass.GetInterfaces(), i => i.GetCustomAttribute<ComEventInterfaceAttribute>()?.SourceInterface == source);
                 }
             }
-            var coclassInterfaces = assembly.GetTypes().Where(t => t.GetCustomAttribute<CoClassAttribute>() != null).ToList();
-            Assert.NotEmpty(coclassInterfaces);
-            foreach (Type type in coclassInterfaces)
-            {
-                Type coclass = type.GetCustomAttribute<CoClassAttribute>().CoClass;
-                Assert.True(coclass.IsClass && type.IsAssignableFrom(coclass), type.Name);
-            }
+            AssertCoClassesResolve(assembly.GetTypes());
         }
 
         [Fact]
@@ -68,6 +79,8 @@ namespace TalleRia.Interop.Tests
             AssertMembersBind(typeof(SmAudioWizardClass), typeof(ISmAudioWizard));
             AssertMembersBind(typeof(SmSndWizClass), typeof(ISmAudioWizard));
             AssertSourcesAndCoClassesResolve(typeof(SmAudioWizardClass).Assembly);
+            Type older = typeof(Zentevik.GALNENIA.TalleRia.SmXAudWizLib.SmSndWiz);
+            AssertCoClassesResolve(older.Assembly.GetTypes().Where(t => t.Namespace == older.Namespace));
         }
 
         [Fact]
