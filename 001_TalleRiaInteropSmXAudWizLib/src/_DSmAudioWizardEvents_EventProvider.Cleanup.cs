@@ -21,8 +21,8 @@ namespace TalleRia.Interop.SmXAudWizLib
             {
                 IConnectionPoint connectionPoint = this.m_ConnectionPoint;
                 global::System.Collections.ArrayList aEventSinkHelpers = this.m_aEventSinkHelpers;
-                this.m_ConnectionPoint = (IConnectionPoint)null;
-                this.m_aEventSinkHelpers = (global::System.Collections.ArrayList)null;
+                this.m_ConnectionPoint = null;
+                this.m_aEventSinkHelpers = null;
                 if (connectionPoint == null)
                 {
                     return;
@@ -33,7 +33,7 @@ namespace TalleRia.Interop.SmXAudWizLib
                     {
                         connectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
                     }
-                    Marshal.ReleaseComObject((object)connectionPoint);
+                    Marshal.ReleaseComObject(connectionPoint);
                 }
                 catch (Exception)
                 {

@@ -20,7 +20,7 @@ namespace TalleRia.Interop.SmXAudWizLib
 
         private void Init()
         {
-            IConnectionPoint connectionPoint = (IConnectionPoint)null;
+            IConnectionPoint connectionPoint = null;
             // Interface ID of the outgoing event interface whose connection point is looked up.
             Guid guid = new Guid(new byte[16]
             {
@@ -42,7 +42,7 @@ namespace TalleRia.Interop.SmXAudWizLib
           214
             });
             ((IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref guid, out connectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+            this.m_ConnectionPoint = connectionPoint;
             // The list is created together with the connection point, and both are set back to
             // null when the last handler is removed.
             this.m_aEventSinkHelpers = new ArrayList();
@@ -68,12 +68,12 @@ namespace TalleRia.Interop.SmXAudWizLib
                     int pdwCookie = 0;
                     // Advise runs before the helper is stored. If it throws, the helper is dropped
                     // and the list stays unchanged.
-                    this.m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+                    this.m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
                     sinkHelper.m_dwCookie = pdwCookie;
                     // Every add creates a new sink. Adding the same delegate twice gives two
                     // advisements and two callbacks per event.
                     sinkHelper.m_AudioWizardCompleteDelegate = value;
-                    int num = (int)this.m_aEventSinkHelpers.Add((object)sinkHelper);
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally
                 {
@@ -101,7 +101,7 @@ namespace TalleRia.Interop.SmXAudWizLib
                                 // Each call removes only the first matching sink. After a
                                 // duplicate add, one advisement stays until remove is called
                                 // again.
-                                if (aEventSinkHelper.m_AudioWizardCompleteDelegate != null && aEventSinkHelper.m_AudioWizardCompleteDelegate.Equals((object)value))
+                                if (aEventSinkHelper.m_AudioWizardCompleteDelegate != null && aEventSinkHelper.m_AudioWizardCompleteDelegate.Equals(value))
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(index);
                                     this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
@@ -110,9 +110,9 @@ namespace TalleRia.Interop.SmXAudWizLib
                                     // next add runs Init again.
                                     if (count <= 1)
                                     {
-                                        int num3 = (int)Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
+                                        Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                        this.m_ConnectionPoint = null;
+                                        this.m_aEventSinkHelpers = null;
                                     }
                                     break;
                                 }
@@ -134,7 +134,7 @@ namespace TalleRia.Interop.SmXAudWizLib
 
         public _DSmAudioWizardEvents_EventProvider(object container)
         {
-            this.m_wkConnectionPointContainer = new WeakReference((object)(IConnectionPointContainer)container, false);
+            this.m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)container, false);
         }
 
         /// <summary>
@@ -144,7 +144,7 @@ namespace TalleRia.Interop.SmXAudWizLib
         public void Dispose()
         {
             this.Cleanup();
-            GC.SuppressFinalize((object)this);
+            GC.SuppressFinalize(this);
         }
     }
 }

@@ -16,7 +16,7 @@ namespace TalleRia.Interop.SmXAudWizLib
         {
             // A sink whose delegate is null drops the event instead of throwing back into the COM
             // server.
-            if (((global::System.Delegate)this.m_AudioWizardCompleteDelegate) != ((global::System.Delegate)null))
+            if (this.m_AudioWizardCompleteDelegate != null)
             {
                 this.m_AudioWizardCompleteDelegate(a);
             }
@@ -25,7 +25,7 @@ namespace TalleRia.Interop.SmXAudWizLib
         internal _DSmAudioWizardEvents_SinkHelper()
         {
             this.m_dwCookie = 0;
-            this.m_AudioWizardCompleteDelegate = (_DSmAudioWizardEvents_AudioWizardCompleteEventHandler)null;
+            this.m_AudioWizardCompleteDelegate = null;
         }
     }
 }
