@@ -199,12 +199,12 @@ namespace TalleRia.Interop.SmXAudioLib
 		/// </summary>
 		private void Init()
 		{
-			UCOMIConnectionPoint a = null;
+			UCOMIConnectionPoint connectionPoint = null;
 			// FindConnectionPoint looks up the component's connection point by this interface
 			// identifier.
-			Guid b = new Guid(new byte[]{50,161,90,181,32,239,251,75,149,80,96,81,211,23,192,214});
-			((UCOMIConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref b, out a);
-			m_ConnectionPoint = (UCOMIConnectionPoint)a;
+			Guid iid = typeof(_DSmAudioEvents).GUID;
+			((UCOMIConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref iid, out connectionPoint);
+			m_ConnectionPoint = connectionPoint;
 			// A fresh list each time the connection point is obtained. Its entries stay one-to-one
 			// with live Advise cookies.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -213,7 +213,7 @@ namespace TalleRia.Interop.SmXAudioLib
 		/// <summary>
 		/// The other add_ methods below repeat these steps for their own event field.
 		/// </summary>
-		public void add_ControlDevice(_DSmAudioEvents_ControlDeviceEventHandler a)
+		public void add_ControlDevice(_DSmAudioEvents_ControlDeviceEventHandler value)
 		{
             // Every add and remove takes the same lock, so the list and the connection point
             // always change together.
@@ -224,20 +224,20 @@ namespace TalleRia.Interop.SmXAudioLib
 					Init();
 				}
 				
-				_DSmAudioEvents_SinkHelper b = new _DSmAudioEvents_SinkHelper();
-				int c = default(int);
+				_DSmAudioEvents_SinkHelper sinkHelper = new _DSmAudioEvents_SinkHelper();
+				int cookie;
 
 				// Each handler gets its own sink and its own Advise connection. Three subscribed
 				// handlers mean three connections, and the component calls each sink once per
 				// event.
-				m_ConnectionPoint.Advise(b, out c);
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				// Unadvise needs this cookie to end this sink's connection later.
-				b.m_dwCookie = c;
+				sinkHelper.m_dwCookie = cookie;
 				// The delegate is set only after Advise returns, so an event fired in between
 				// reaches a sink whose field is still null and is dropped. Combine with a null
-				// first argument yields a, so the sink holds exactly this one handler.
-				b.m_ControlDeviceDelegate = (_DSmAudioEvents_ControlDeviceEventHandler) Delegate.Combine(b.m_ControlDeviceDelegate, a);
-				m_aEventSinkHelpers.Add(b);
+				// first argument yields value, so the sink holds exactly this one handler.
+				sinkHelper.m_ControlDeviceDelegate = (_DSmAudioEvents_ControlDeviceEventHandler) Delegate.Combine(sinkHelper.m_ControlDeviceDelegate, value);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			
 		}
@@ -245,7 +245,7 @@ namespace TalleRia.Interop.SmXAudioLib
 		/// <summary>
 		/// The other remove_ methods below repeat these steps for their own event field.
 		/// </summary>
-		public void remove_ControlDevice(_DSmAudioEvents_ControlDeviceEventHandler a)
+		public void remove_ControlDevice(_DSmAudioEvents_ControlDeviceEventHandler value)
 		{
 			lock (this)
 			{
@@ -254,28 +254,28 @@ namespace TalleRia.Interop.SmXAudioLib
 				// removing a handler that was never added, does nothing.
 				if (m_aEventSinkHelpers != null)
 				{
-					int b = m_aEventSinkHelpers.Count;
-					int c = 0;
+					int count = m_aEventSinkHelpers.Count;
+					int index = 0;
 
-					if (0 < b)
+					if (0 < count)
 					{
 						do
 						{
-							_DSmAudioEvents_SinkHelper d = (_DSmAudioEvents_SinkHelper)m_aEventSinkHelpers[c];
+							_DSmAudioEvents_SinkHelper sinkHelper = (_DSmAudioEvents_SinkHelper)m_aEventSinkHelpers[index];
 
 							// Only the field for this event kind is compared, so a handler
 							// subscribed to another event is never matched here. A handler added
 							// twice has two sinks, and each remove drops only the first match.
-							if (d.m_ControlDeviceDelegate != null && d.m_ControlDeviceDelegate.Equals(a) == true)
+							if (sinkHelper.m_ControlDeviceDelegate != null && sinkHelper.m_ControlDeviceDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(c);
+								m_aEventSinkHelpers.RemoveAt(index);
 
-								m_ConnectionPoint.Unadvise(d.m_dwCookie);
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
-								// b is the count taken before RemoveAt, so 1 means the list is now
+								// count was taken before RemoveAt, so 1 means the list is now
 								// empty. Only then are the connection point released and both
 								// fields nulled, so the next add runs Init again.
-								if (b == 1)
+								if (count == 1)
 								{
 									// Drops the wrapper's reference to the connection point, and
 									// the field is nulled so the released wrapper is not used
@@ -285,18 +285,18 @@ namespace TalleRia.Interop.SmXAudioLib
 									m_aEventSinkHelpers = null;
 								}
 								// Stop after one match, because RemoveAt has shifted the list
-								// while b still holds the old count.
+								// while count is unchanged.
 								break;
 							}
-							c += 1;
-						} while (c < b);
+							index += 1;
+						} while (index < count);
 					}
 				}
 			}
 			
 		}
 
-		public void add_EOS(_DSmAudioEvents_EOSEventHandler a)
+		public void add_EOS(_DSmAudioEvents_EOSEventHandler value)
 		{
 			lock (this)
 			{	
@@ -305,41 +305,41 @@ namespace TalleRia.Interop.SmXAudioLib
 					Init();
 				}
 				
-				_DSmAudioEvents_SinkHelper b = new _DSmAudioEvents_SinkHelper();
-				int c = default(int);
+				_DSmAudioEvents_SinkHelper sinkHelper = new _DSmAudioEvents_SinkHelper();
+				int cookie;
 
-				m_ConnectionPoint.Advise(b, out c);
-				b.m_dwCookie = c;
-				b.m_EOSDelegate = (_DSmAudioEvents_EOSEventHandler) Delegate.Combine(b.m_EOSDelegate, a);
-				m_aEventSinkHelpers.Add(b);	
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_EOSDelegate = (_DSmAudioEvents_EOSEventHandler) Delegate.Combine(sinkHelper.m_EOSDelegate, value);
+				m_aEventSinkHelpers.Add(sinkHelper);	
 			
 			}
 			
 		}
 
-		public void remove_EOS(_DSmAudioEvents_EOSEventHandler a)
+		public void remove_EOS(_DSmAudioEvents_EOSEventHandler value)
 		{
 			lock (this)
 			{
 			
 				if (m_aEventSinkHelpers != null)
 				{
-					int b = m_aEventSinkHelpers.Count;
-					int c = 0;
+					int count = m_aEventSinkHelpers.Count;
+					int index = 0;
 
-					if (0 < b)
+					if (0 < count)
 					{
 						do
 						{
-							_DSmAudioEvents_SinkHelper d = (_DSmAudioEvents_SinkHelper)m_aEventSinkHelpers[c];
+							_DSmAudioEvents_SinkHelper sinkHelper = (_DSmAudioEvents_SinkHelper)m_aEventSinkHelpers[index];
 
-							if (d.m_EOSDelegate != null && d.m_EOSDelegate.Equals(a) == true)
+							if (sinkHelper.m_EOSDelegate != null && sinkHelper.m_EOSDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(c);
+								m_aEventSinkHelpers.RemoveAt(index);
 
-								m_ConnectionPoint.Unadvise(d.m_dwCookie);
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
-								if (b == 1)
+								if (count == 1)
 								{
 									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -347,15 +347,15 @@ namespace TalleRia.Interop.SmXAudioLib
 								}
 								break;
 							}
-							c += 1;
-						} while (c < b);
+							index += 1;
+						} while (index < count);
 					}
 				}
 			}
 			
 		}
 
-		public void add_Error(_DSmAudioEvents_ErrorEventHandler a)
+		public void add_Error(_DSmAudioEvents_ErrorEventHandler value)
 		{
 			lock (this)
 			{
@@ -364,40 +364,40 @@ namespace TalleRia.Interop.SmXAudioLib
 					Init();
 				}
 				
-				_DSmAudioEvents_SinkHelper b = new _DSmAudioEvents_SinkHelper();
-				int c = default(int);
+				_DSmAudioEvents_SinkHelper sinkHelper = new _DSmAudioEvents_SinkHelper();
+				int cookie;
 
-				m_ConnectionPoint.Advise(b, out c);
-				b.m_dwCookie = c;
-				b.m_ErrorDelegate = (_DSmAudioEvents_ErrorEventHandler) Delegate.Combine(b.m_ErrorDelegate, a);
-				m_aEventSinkHelpers.Add(b);
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_ErrorDelegate = (_DSmAudioEvents_ErrorEventHandler) Delegate.Combine(sinkHelper.m_ErrorDelegate, value);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			
 		}
 
-		public void remove_Error(_DSmAudioEvents_ErrorEventHandler a)
+		public void remove_Error(_DSmAudioEvents_ErrorEventHandler value)
 		{
 			lock (this)
 			{
 			
 				if (m_aEventSinkHelpers != null)
 				{
-					int b = m_aEventSinkHelpers.Count;
-					int c = 0;
+					int count = m_aEventSinkHelpers.Count;
+					int index = 0;
 
-					if (0 < b)
+					if (0 < count)
 					{
 						do
 						{
-							_DSmAudioEvents_SinkHelper d = (_DSmAudioEvents_SinkHelper)m_aEventSinkHelpers[c];
+							_DSmAudioEvents_SinkHelper sinkHelper = (_DSmAudioEvents_SinkHelper)m_aEventSinkHelpers[index];
 
-							if (d.m_ErrorDelegate != null && d.m_ErrorDelegate.Equals(a) == true)
+							if (sinkHelper.m_ErrorDelegate != null && sinkHelper.m_ErrorDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(c);
+								m_aEventSinkHelpers.RemoveAt(index);
 
-								m_ConnectionPoint.Unadvise(d.m_dwCookie);
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
-								if (b == 1)
+								if (count == 1)
 								{
 									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -405,15 +405,15 @@ namespace TalleRia.Interop.SmXAudioLib
 								}
 								break;
 							}
-							c += 1;
-						} while (c < b);
+							index += 1;
+						} while (index < count);
 					}
 				}
 			}
 			
 		}
 
-		public void add_RecordMode(_DSmAudioEvents_RecordModeEventHandler a)
+		public void add_RecordMode(_DSmAudioEvents_RecordModeEventHandler value)
 		{
 			lock (this)
 			{
@@ -422,39 +422,39 @@ namespace TalleRia.Interop.SmXAudioLib
 					Init();
 				}
 				
-				_DSmAudioEvents_SinkHelper b = new _DSmAudioEvents_SinkHelper();
-				int c = default(int);
+				_DSmAudioEvents_SinkHelper sinkHelper = new _DSmAudioEvents_SinkHelper();
+				int cookie;
 
-				m_ConnectionPoint.Advise(b, out c);
-				b.m_dwCookie = c;
-				b.m_RecordModeDelegate = (_DSmAudioEvents_RecordModeEventHandler) Delegate.Combine(b.m_RecordModeDelegate, a);
-				m_aEventSinkHelpers.Add(b);
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_RecordModeDelegate = (_DSmAudioEvents_RecordModeEventHandler) Delegate.Combine(sinkHelper.m_RecordModeDelegate, value);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}	
 		}
 
-		public void remove_RecordMode(_DSmAudioEvents_RecordModeEventHandler a)
+		public void remove_RecordMode(_DSmAudioEvents_RecordModeEventHandler value)
 		{
 			lock (this)
 			{
 			
 				if (m_aEventSinkHelpers != null)
 				{
-					int b = m_aEventSinkHelpers.Count;
-					int c = 0;
+					int count = m_aEventSinkHelpers.Count;
+					int index = 0;
 
-					if (0 < b)
+					if (0 < count)
 					{
 						do
 						{
-							_DSmAudioEvents_SinkHelper d = (_DSmAudioEvents_SinkHelper)m_aEventSinkHelpers[c];
+							_DSmAudioEvents_SinkHelper sinkHelper = (_DSmAudioEvents_SinkHelper)m_aEventSinkHelpers[index];
 
-							if (d.m_RecordModeDelegate != null && d.m_RecordModeDelegate.Equals(a) == true)
+							if (sinkHelper.m_RecordModeDelegate != null && sinkHelper.m_RecordModeDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(c);
+								m_aEventSinkHelpers.RemoveAt(index);
 
-								m_ConnectionPoint.Unadvise(d.m_dwCookie);
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
-								if (b == 1)
+								if (count == 1)
 								{
 									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -462,15 +462,15 @@ namespace TalleRia.Interop.SmXAudioLib
 								}
 								break;
 							}
-							c += 1;
-						} while (c < b);
+							index += 1;
+						} while (index < count);
 					}
 				}
 			}
 			
 		}
 
-		public void add_SoundLength(_DSmAudioEvents_SoundLengthEventHandler a)
+		public void add_SoundLength(_DSmAudioEvents_SoundLengthEventHandler value)
 		{
 			lock (this)
 			{
@@ -479,41 +479,41 @@ namespace TalleRia.Interop.SmXAudioLib
 					Init();
 				}
 				
-				_DSmAudioEvents_SinkHelper b = new _DSmAudioEvents_SinkHelper();
-				int c = default(int);
+				_DSmAudioEvents_SinkHelper sinkHelper = new _DSmAudioEvents_SinkHelper();
+				int cookie;
 
-				m_ConnectionPoint.Advise(b, out c);
-				b.m_dwCookie = c;
-				b.m_SoundLengthDelegate = (_DSmAudioEvents_SoundLengthEventHandler) Delegate.Combine(b.m_SoundLengthDelegate, a);
-				m_aEventSinkHelpers.Add(b);
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_SoundLengthDelegate = (_DSmAudioEvents_SoundLengthEventHandler) Delegate.Combine(sinkHelper.m_SoundLengthDelegate, value);
+				m_aEventSinkHelpers.Add(sinkHelper);
 
 			}
 			
 		}
 
-		public void remove_SoundLength(_DSmAudioEvents_SoundLengthEventHandler a)
+		public void remove_SoundLength(_DSmAudioEvents_SoundLengthEventHandler value)
 		{
 			lock (this)
 			{
 			
 				if (m_aEventSinkHelpers != null)
 				{
-					int b = m_aEventSinkHelpers.Count;
-					int c = 0;
+					int count = m_aEventSinkHelpers.Count;
+					int index = 0;
 
-					if (0 < b)
+					if (0 < count)
 					{
 						do
 						{
-							_DSmAudioEvents_SinkHelper d = (_DSmAudioEvents_SinkHelper)m_aEventSinkHelpers[c];
+							_DSmAudioEvents_SinkHelper sinkHelper = (_DSmAudioEvents_SinkHelper)m_aEventSinkHelpers[index];
 
-							if (d.m_SoundLengthDelegate != null && d.m_SoundLengthDelegate.Equals(a) == true)
+							if (sinkHelper.m_SoundLengthDelegate != null && sinkHelper.m_SoundLengthDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(c);
+								m_aEventSinkHelpers.RemoveAt(index);
 
-								m_ConnectionPoint.Unadvise(d.m_dwCookie);
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
-								if (b == 1)
+								if (count == 1)
 								{
 									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -521,15 +521,15 @@ namespace TalleRia.Interop.SmXAudioLib
 								}
 								break;
 							}
-							c += 1;
-						} while (c < b);
+							index += 1;
+						} while (index < count);
 					}
 				}
 			}
 			
 		}
 
-		public void add_SoundPosition(_DSmAudioEvents_SoundPositionEventHandler a)
+		public void add_SoundPosition(_DSmAudioEvents_SoundPositionEventHandler value)
 		{
 			lock (this)
 			{
@@ -538,39 +538,39 @@ namespace TalleRia.Interop.SmXAudioLib
 					Init();
 				}
 				
-				_DSmAudioEvents_SinkHelper b = new _DSmAudioEvents_SinkHelper();
-				int c = default(int);
+				_DSmAudioEvents_SinkHelper sinkHelper = new _DSmAudioEvents_SinkHelper();
+				int cookie;
 
-				m_ConnectionPoint.Advise(b, out c);
-				b.m_dwCookie = c;
-				b.m_SoundPositionDelegate = (_DSmAudioEvents_SoundPositionEventHandler) Delegate.Combine(b.m_SoundPositionDelegate, a);
-				m_aEventSinkHelpers.Add(b);
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_SoundPositionDelegate = (_DSmAudioEvents_SoundPositionEventHandler) Delegate.Combine(sinkHelper.m_SoundPositionDelegate, value);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
-		public void remove_SoundPosition(_DSmAudioEvents_SoundPositionEventHandler a)
+		public void remove_SoundPosition(_DSmAudioEvents_SoundPositionEventHandler value)
 		{
 			lock (this)
 			{
 			
 				if (m_aEventSinkHelpers != null)
 				{
-					int b = m_aEventSinkHelpers.Count;
-					int c = 0;
+					int count = m_aEventSinkHelpers.Count;
+					int index = 0;
 
-					if (0 < b)
+					if (0 < count)
 					{
 						do
 						{
-							_DSmAudioEvents_SinkHelper d = (_DSmAudioEvents_SinkHelper)m_aEventSinkHelpers[c];
+							_DSmAudioEvents_SinkHelper sinkHelper = (_DSmAudioEvents_SinkHelper)m_aEventSinkHelpers[index];
 
-							if (d.m_SoundPositionDelegate != null && d.m_SoundPositionDelegate.Equals(a) == true)
+							if (sinkHelper.m_SoundPositionDelegate != null && sinkHelper.m_SoundPositionDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(c);
+								m_aEventSinkHelpers.RemoveAt(index);
 
-								m_ConnectionPoint.Unadvise(d.m_dwCookie);
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
-								if (b == 1)
+								if (count == 1)
 								{
 									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -578,15 +578,15 @@ namespace TalleRia.Interop.SmXAudioLib
 								}
 								break;
 							}
-							c += 1;
-						} while (c < b);
+							index += 1;
+						} while (index < count);
 					}
 				}
 			}
 			
 		}
 
-		public void add_State(_DSmAudioEvents_StateEventHandler a)
+		public void add_State(_DSmAudioEvents_StateEventHandler value)
 		{
 			lock (this)
 			{
@@ -595,39 +595,39 @@ namespace TalleRia.Interop.SmXAudioLib
 					Init();
 				}
 				
-				_DSmAudioEvents_SinkHelper b = new _DSmAudioEvents_SinkHelper();
-				int c = default(int);
+				_DSmAudioEvents_SinkHelper sinkHelper = new _DSmAudioEvents_SinkHelper();
+				int cookie;
 
-				m_ConnectionPoint.Advise(b, out c);
-				b.m_dwCookie = c;
-				b.m_StateDelegate = (_DSmAudioEvents_StateEventHandler) Delegate.Combine(b.m_StateDelegate, a);
-				m_aEventSinkHelpers.Add(b);
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_StateDelegate = (_DSmAudioEvents_StateEventHandler) Delegate.Combine(sinkHelper.m_StateDelegate, value);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
-		public void remove_State(_DSmAudioEvents_StateEventHandler a)
+		public void remove_State(_DSmAudioEvents_StateEventHandler value)
 		{
 			lock (this)
 			{
 			
 				if (m_aEventSinkHelpers != null)
 				{
-					int b = m_aEventSinkHelpers.Count;
-					int c = 0;
+					int count = m_aEventSinkHelpers.Count;
+					int index = 0;
 
-					if (0 < b)
+					if (0 < count)
 					{
 						do
 						{
-							_DSmAudioEvents_SinkHelper d = (_DSmAudioEvents_SinkHelper)m_aEventSinkHelpers[c];
+							_DSmAudioEvents_SinkHelper sinkHelper = (_DSmAudioEvents_SinkHelper)m_aEventSinkHelpers[index];
 
-							if (d.m_StateDelegate != null && d.m_StateDelegate.Equals(a) == true)
+							if (sinkHelper.m_StateDelegate != null && sinkHelper.m_StateDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(c);
+								m_aEventSinkHelpers.RemoveAt(index);
 
-								m_ConnectionPoint.Unadvise(d.m_dwCookie);
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
-								if (b == 1)
+								if (count == 1)
 								{
 									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -635,15 +635,15 @@ namespace TalleRia.Interop.SmXAudioLib
 								}
 								break;
 							}
-							c += 1;
-						} while (c < b);
+							index += 1;
+						} while (index < count);
 					}
 				}
 			}
 			
 		}
 
-		public void add_Volume(_DSmAudioEvents_VolumeEventHandler a)
+		public void add_Volume(_DSmAudioEvents_VolumeEventHandler value)
 		{
 			lock (this)
 			{
@@ -652,40 +652,40 @@ namespace TalleRia.Interop.SmXAudioLib
 					Init();
 				}
 				
-				_DSmAudioEvents_SinkHelper b = new _DSmAudioEvents_SinkHelper();
-				int c = default(int);
+				_DSmAudioEvents_SinkHelper sinkHelper = new _DSmAudioEvents_SinkHelper();
+				int cookie;
 
-				m_ConnectionPoint.Advise(b, out c);
-				b.m_dwCookie = c;
-				b.m_VolumeDelegate = (_DSmAudioEvents_VolumeEventHandler) Delegate.Combine(b.m_VolumeDelegate, a);
-				m_aEventSinkHelpers.Add(b);
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_VolumeDelegate = (_DSmAudioEvents_VolumeEventHandler) Delegate.Combine(sinkHelper.m_VolumeDelegate, value);
+				m_aEventSinkHelpers.Add(sinkHelper);
 
 			}
 		}
 
-		public void remove_Volume(_DSmAudioEvents_VolumeEventHandler a)
+		public void remove_Volume(_DSmAudioEvents_VolumeEventHandler value)
 		{
 			lock (this)
 			{
 			
 				if (m_aEventSinkHelpers != null)
 				{
-					int b = m_aEventSinkHelpers.Count;
-					int c = 0;
+					int count = m_aEventSinkHelpers.Count;
+					int index = 0;
 
-					if (0 < b)
+					if (0 < count)
 					{
 						do
 						{
-							_DSmAudioEvents_SinkHelper d = (_DSmAudioEvents_SinkHelper)m_aEventSinkHelpers[c];
+							_DSmAudioEvents_SinkHelper sinkHelper = (_DSmAudioEvents_SinkHelper)m_aEventSinkHelpers[index];
 
-							if (d.m_VolumeDelegate != null && d.m_VolumeDelegate.Equals(a) == true)
+							if (sinkHelper.m_VolumeDelegate != null && sinkHelper.m_VolumeDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(c);
+								m_aEventSinkHelpers.RemoveAt(index);
 
-								m_ConnectionPoint.Unadvise(d.m_dwCookie);
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
-								if (b == 1)
+								if (count == 1)
 								{
 									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -693,15 +693,15 @@ namespace TalleRia.Interop.SmXAudioLib
 								}
 								break;
 							}
-							c += 1;
-						} while (c < b);
+							index += 1;
+						} while (index < count);
 					}
 				}
 			}
 			
 		}
 
-		public void add_DownloadLength(_DSmAudioEvents_DownloadLengthEventHandler a)
+		public void add_DownloadLength(_DSmAudioEvents_DownloadLengthEventHandler value)
 		{
 			lock (this)
 			{
@@ -710,40 +710,40 @@ namespace TalleRia.Interop.SmXAudioLib
 					Init();
 				}
 				
-				_DSmAudioEvents_SinkHelper b = new _DSmAudioEvents_SinkHelper();
-				int c = default(int);
+				_DSmAudioEvents_SinkHelper sinkHelper = new _DSmAudioEvents_SinkHelper();
+				int cookie;
 
-				m_ConnectionPoint.Advise(b, out c);
-				b.m_dwCookie = c;
-				b.m_DownloadLengthDelegate = (_DSmAudioEvents_DownloadLengthEventHandler) Delegate.Combine(b.m_DownloadLengthDelegate, a);
-				m_aEventSinkHelpers.Add(b);
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_DownloadLengthDelegate = (_DSmAudioEvents_DownloadLengthEventHandler) Delegate.Combine(sinkHelper.m_DownloadLengthDelegate, value);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			
 		}
 
-		public void remove_DownloadLength(_DSmAudioEvents_DownloadLengthEventHandler a)
+		public void remove_DownloadLength(_DSmAudioEvents_DownloadLengthEventHandler value)
 		{
 			lock (this)
 			{
 			
 				if (m_aEventSinkHelpers != null)
 				{
-					int b = m_aEventSinkHelpers.Count;
-					int c = 0;
+					int count = m_aEventSinkHelpers.Count;
+					int index = 0;
 
-					if (0 < b)
+					if (0 < count)
 					{
 						do
 						{
-							_DSmAudioEvents_SinkHelper d = (_DSmAudioEvents_SinkHelper)m_aEventSinkHelpers[c];
+							_DSmAudioEvents_SinkHelper sinkHelper = (_DSmAudioEvents_SinkHelper)m_aEventSinkHelpers[index];
 
-							if (d.m_DownloadLengthDelegate != null && d.m_DownloadLengthDelegate.Equals(a) == true)
+							if (sinkHelper.m_DownloadLengthDelegate != null && sinkHelper.m_DownloadLengthDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(c);
+								m_aEventSinkHelpers.RemoveAt(index);
 
-								m_ConnectionPoint.Unadvise(d.m_dwCookie);
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
-								if (b == 1)
+								if (count == 1)
 								{
 									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -751,14 +751,14 @@ namespace TalleRia.Interop.SmXAudioLib
 								}
 								break;
 							}
-							c += 1;
-						} while (c < b);
+							index += 1;
+						} while (index < count);
 					}
 				}
 			}
 		}
 
-		public void add_SpokenInstruction(_DSmAudioEvents_SpokenInstructionEventHandler a)
+		public void add_SpokenInstruction(_DSmAudioEvents_SpokenInstructionEventHandler value)
 		{
 			lock (this)
 			{
@@ -767,39 +767,39 @@ namespace TalleRia.Interop.SmXAudioLib
 					Init();
 				}
 				
-				_DSmAudioEvents_SinkHelper b = new _DSmAudioEvents_SinkHelper();
-				int c = default(int);
+				_DSmAudioEvents_SinkHelper sinkHelper = new _DSmAudioEvents_SinkHelper();
+				int cookie;
 
-				m_ConnectionPoint.Advise(b, out c);
-				b.m_dwCookie = c;
-				b.m_SpokenInstructionDelegate = (_DSmAudioEvents_SpokenInstructionEventHandler) Delegate.Combine(b.m_SpokenInstructionDelegate, a);
-				m_aEventSinkHelpers.Add(b);
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_SpokenInstructionDelegate = (_DSmAudioEvents_SpokenInstructionEventHandler) Delegate.Combine(sinkHelper.m_SpokenInstructionDelegate, value);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}	
 		}
 
-		public void remove_SpokenInstruction(_DSmAudioEvents_SpokenInstructionEventHandler a)
+		public void remove_SpokenInstruction(_DSmAudioEvents_SpokenInstructionEventHandler value)
 		{
 			lock (this)
 			{
 			
 				if (m_aEventSinkHelpers != null)
 				{
-					int b = m_aEventSinkHelpers.Count;
-					int c = 0;
+					int count = m_aEventSinkHelpers.Count;
+					int index = 0;
 
-					if (0 < b)
+					if (0 < count)
 					{
 						do
 						{
-							_DSmAudioEvents_SinkHelper d = (_DSmAudioEvents_SinkHelper)m_aEventSinkHelpers[c];
+							_DSmAudioEvents_SinkHelper sinkHelper = (_DSmAudioEvents_SinkHelper)m_aEventSinkHelpers[index];
 
-							if (d.m_SpokenInstructionDelegate != null && d.m_SpokenInstructionDelegate.Equals(a) == true)
+							if (sinkHelper.m_SpokenInstructionDelegate != null && sinkHelper.m_SpokenInstructionDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(c);
+								m_aEventSinkHelpers.RemoveAt(index);
 
-								m_ConnectionPoint.Unadvise(d.m_dwCookie);
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
-								if (b == 1)
+								if (count == 1)
 								{
 									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -807,15 +807,15 @@ namespace TalleRia.Interop.SmXAudioLib
 								}
 								break;
 							}
-							c += 1;
-						} while (c < b);
+							index += 1;
+						} while (index < count);
 					}
 				}
 			}
 			
 		}
 
-		public void add_Barcode(_DSmAudioEvents_BarcodeEventHandler a)
+		public void add_Barcode(_DSmAudioEvents_BarcodeEventHandler value)
 		{
 			lock (this)
 			{
@@ -824,40 +824,40 @@ namespace TalleRia.Interop.SmXAudioLib
 					Init();
 				}
 				
-				_DSmAudioEvents_SinkHelper b = new _DSmAudioEvents_SinkHelper();
-				int c = default(int);
+				_DSmAudioEvents_SinkHelper sinkHelper = new _DSmAudioEvents_SinkHelper();
+				int cookie;
 
-				m_ConnectionPoint.Advise(b, out c);
-				b.m_dwCookie = c;
-				b.m_BarcodeDelegate = (_DSmAudioEvents_BarcodeEventHandler) Delegate.Combine(b.m_BarcodeDelegate, a);
-				m_aEventSinkHelpers.Add(b);
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_BarcodeDelegate = (_DSmAudioEvents_BarcodeEventHandler) Delegate.Combine(sinkHelper.m_BarcodeDelegate, value);
+				m_aEventSinkHelpers.Add(sinkHelper);
 
 			}
 		}
 
-		public void remove_Barcode(_DSmAudioEvents_BarcodeEventHandler a)
+		public void remove_Barcode(_DSmAudioEvents_BarcodeEventHandler value)
 		{
 			lock (this)
 			{
 			
 				if (m_aEventSinkHelpers != null)
 				{
-					int b = m_aEventSinkHelpers.Count;
-					int c = 0;
+					int count = m_aEventSinkHelpers.Count;
+					int index = 0;
 
-					if (0 < b)
+					if (0 < count)
 					{
 						do
 						{
-							_DSmAudioEvents_SinkHelper d = (_DSmAudioEvents_SinkHelper)m_aEventSinkHelpers[c];
+							_DSmAudioEvents_SinkHelper sinkHelper = (_DSmAudioEvents_SinkHelper)m_aEventSinkHelpers[index];
 
-							if (d.m_BarcodeDelegate != null && d.m_BarcodeDelegate.Equals(a) == true)
+							if (sinkHelper.m_BarcodeDelegate != null && sinkHelper.m_BarcodeDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(c);
+								m_aEventSinkHelpers.RemoveAt(index);
 
-								m_ConnectionPoint.Unadvise(d.m_dwCookie);
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
-								if (b == 1)
+								if (count == 1)
 								{
 									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -865,14 +865,14 @@ namespace TalleRia.Interop.SmXAudioLib
 								}
 								break;
 							}
-							c += 1;
-						} while (c < b);
+							index += 1;
+						} while (index < count);
 					}
 				}
 			}
 		}
 
-		public void add_AudioDeviceStateChanged(_DSmAudioEvents_AudioDeviceStateChangedEventHandler a)
+		public void add_AudioDeviceStateChanged(_DSmAudioEvents_AudioDeviceStateChangedEventHandler value)
 		{
 			lock (this)
 			{
@@ -881,40 +881,40 @@ namespace TalleRia.Interop.SmXAudioLib
 					Init();
 				}
 				
-				_DSmAudioEvents_SinkHelper b = new _DSmAudioEvents_SinkHelper();
-				int c = default(int);
+				_DSmAudioEvents_SinkHelper sinkHelper = new _DSmAudioEvents_SinkHelper();
+				int cookie;
 
-				m_ConnectionPoint.Advise(b, out c);
-				b.m_dwCookie = c;
-				b.m_AudioDeviceStateChangedDelegate = (_DSmAudioEvents_AudioDeviceStateChangedEventHandler) Delegate.Combine(b.m_AudioDeviceStateChangedDelegate, a);
-				m_aEventSinkHelpers.Add(b);
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_AudioDeviceStateChangedDelegate = (_DSmAudioEvents_AudioDeviceStateChangedEventHandler) Delegate.Combine(sinkHelper.m_AudioDeviceStateChangedDelegate, value);
+				m_aEventSinkHelpers.Add(sinkHelper);
 
 			}
 		}
 
-		public void remove_AudioDeviceStateChanged(_DSmAudioEvents_AudioDeviceStateChangedEventHandler a)
+		public void remove_AudioDeviceStateChanged(_DSmAudioEvents_AudioDeviceStateChangedEventHandler value)
 		{
 			lock (this)
 			{
 			
 				if (m_aEventSinkHelpers != null)
 				{
-					int b = m_aEventSinkHelpers.Count;
-					int c = 0;
+					int count = m_aEventSinkHelpers.Count;
+					int index = 0;
 
-					if (0 < b)
+					if (0 < count)
 					{
 						do
 						{
-							_DSmAudioEvents_SinkHelper d = (_DSmAudioEvents_SinkHelper)m_aEventSinkHelpers[c];
+							_DSmAudioEvents_SinkHelper sinkHelper = (_DSmAudioEvents_SinkHelper)m_aEventSinkHelpers[index];
 
-							if (d.m_AudioDeviceStateChangedDelegate != null && d.m_AudioDeviceStateChangedDelegate.Equals(a) == true)
+							if (sinkHelper.m_AudioDeviceStateChangedDelegate != null && sinkHelper.m_AudioDeviceStateChangedDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(c);
+								m_aEventSinkHelpers.RemoveAt(index);
 
-								m_ConnectionPoint.Unadvise(d.m_dwCookie);
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
-								if (b == 1)
+								if (count == 1)
 								{
 									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -922,8 +922,8 @@ namespace TalleRia.Interop.SmXAudioLib
 								}
 								break;
 							}
-							c += 1;
-						} while (c < b);
+							index += 1;
+						} while (index < count);
 					}
 				}
 			}
@@ -934,9 +934,9 @@ namespace TalleRia.Interop.SmXAudioLib
 		/// The argument must implement IConnectionPointContainer, or the cast throws here rather
 		/// than at the first subscription.
 		/// </summary>
-		public _DSmAudioEvents_EventProvider(System.Object a)
+		public _DSmAudioEvents_EventProvider(object container)
 		{
-			m_wkConnectionPointContainer = new WeakReference((UCOMIConnectionPointContainer)a, false);
+			m_wkConnectionPointContainer = new WeakReference((UCOMIConnectionPointContainer)container, false);
 		}
 
 		/// <summary>
@@ -1010,17 +1010,18 @@ namespace TalleRia.Interop.SmXAudioLib
 
 		private void Init()
 		{
-			UCOMIConnectionPoint a = null;
-			Guid b = typeof(_DSmToneEvents).GUID;
-			((UCOMIConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref b, out a);
-			m_ConnectionPoint = a;
+			UCOMIConnectionPoint connectionPoint = null;
+			Guid iid = typeof(_DSmToneEvents).GUID;
+			((UCOMIConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref iid, out connectionPoint);
+			m_ConnectionPoint = connectionPoint;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
 		/// <summary>
-		/// Advises a new sink, then lets a set its one delegate field, as add_ControlDevice does.
+		/// Advises a new sink, then lets setDelegate set its one delegate field, as add_ControlDevice
+		/// does.
 		/// </summary>
-		private void Add(Action<_DSmToneEvents_SinkHelper> a)
+		private void Add(Action<_DSmToneEvents_SinkHelper> setDelegate)
 		{
 			lock (this)
 			{
@@ -1029,39 +1030,39 @@ namespace TalleRia.Interop.SmXAudioLib
 					Init();
 				}
 
-				_DSmToneEvents_SinkHelper b = new _DSmToneEvents_SinkHelper();
-				int c = default(int);
+				_DSmToneEvents_SinkHelper sinkHelper = new _DSmToneEvents_SinkHelper();
+				int cookie;
 
-				m_ConnectionPoint.Advise(b, out c);
-				b.m_dwCookie = c;
-				a(b);
-				m_aEventSinkHelpers.Add(b);
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				setDelegate(sinkHelper);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
 		/// <summary>
-		/// Unadvises the first sink whose field, read by a, equals e, as remove_ControlDevice does;
-		/// after the last sink the connection point is released.
+		/// Unadvises the first sink whose field, read by getDelegate, equals value, as
+		/// remove_ControlDevice does; after the last sink the connection point is released.
 		/// </summary>
-		private void Remove(Func<_DSmToneEvents_SinkHelper, Delegate> a, Delegate e)
+		private void Remove(Func<_DSmToneEvents_SinkHelper, Delegate> getDelegate, Delegate value)
 		{
 			lock (this)
 			{
 				if (m_aEventSinkHelpers != null)
 				{
-					int b = m_aEventSinkHelpers.Count;
+					int count = m_aEventSinkHelpers.Count;
 
-					for (int c = 0; c < b; c += 1)
+					for (int index = 0; index < count; index += 1)
 					{
-						_DSmToneEvents_SinkHelper d = (_DSmToneEvents_SinkHelper)m_aEventSinkHelpers[c];
+						_DSmToneEvents_SinkHelper sinkHelper = (_DSmToneEvents_SinkHelper)m_aEventSinkHelpers[index];
 
-						if (a(d) != null && a(d).Equals(e) == true)
+						if (getDelegate(sinkHelper) != null && getDelegate(sinkHelper).Equals(value))
 						{
-							m_aEventSinkHelpers.RemoveAt(c);
+							m_aEventSinkHelpers.RemoveAt(index);
 
-							m_ConnectionPoint.Unadvise(d.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
-							if (b == 1)
+							if (count == 1)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
@@ -1076,19 +1077,19 @@ namespace TalleRia.Interop.SmXAudioLib
 
 		public event _DSmToneEvents_ToneBeginPlayEventHandler ToneBeginPlay
 		{
-			add { Add(b => b.m_ToneBeginPlayDelegate = value); }
-			remove { Remove(b => b.m_ToneBeginPlayDelegate, value); }
+			add { Add(sinkHelper => sinkHelper.m_ToneBeginPlayDelegate = value); }
+			remove { Remove(sinkHelper => sinkHelper.m_ToneBeginPlayDelegate, value); }
 		}
 
 		public event _DSmToneEvents_ToneEndPlayEventHandler ToneEndPlay
 		{
-			add { Add(b => b.m_ToneEndPlayDelegate = value); }
-			remove { Remove(b => b.m_ToneEndPlayDelegate, value); }
+			add { Add(sinkHelper => sinkHelper.m_ToneEndPlayDelegate = value); }
+			remove { Remove(sinkHelper => sinkHelper.m_ToneEndPlayDelegate, value); }
 		}
 
-		public _DSmToneEvents_EventProvider(System.Object a)
+		public _DSmToneEvents_EventProvider(object container)
 		{
-			m_wkConnectionPointContainer = new WeakReference((UCOMIConnectionPointContainer)a, false);
+			m_wkConnectionPointContainer = new WeakReference((UCOMIConnectionPointContainer)container, false);
 		}
 
 		public void Dispose()
@@ -1110,7 +1111,7 @@ namespace TalleRia.Interop.SmXAudioLib
 		{
 			lock (this)
 			{
-				_DSmAudioEvents_EventProvider.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, c => ((_DSmToneEvents_SinkHelper)c).m_dwCookie);
+				_DSmAudioEvents_EventProvider.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, sinkHelper => ((_DSmToneEvents_SinkHelper)sinkHelper).m_dwCookie);
 			}
 		}
 	}

@@ -96,32 +96,32 @@ namespace TalleRia.Interop.SmXAudioLib
 		{
 			lock (this)
 			{
-				Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, c => ((_DSmAudioEvents_SinkHelper)c).m_dwCookie);
+				Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, sinkHelper => ((_DSmAudioEvents_SinkHelper)sinkHelper).m_dwCookie);
 			}
 		}
 
 		/// <summary>
 		/// Forgets the connection point and the sinks first, so the next add runs Init again, then
-		/// unadvises each sink by the cookie that b reads and releases the connection point. Nothing
-		/// is thrown, as this also runs in the finalizer.
+		/// unadvises each sink by the cookie that cookieOf reads and releases the connection point.
+		/// Nothing is thrown, as this also runs in the finalizer.
 		/// </summary>
-		internal static void Release(ref UCOMIConnectionPoint a, ref System.Collections.ArrayList s, Func<object, int> b)
+		internal static void Release(ref UCOMIConnectionPoint connectionPoint, ref System.Collections.ArrayList sinkHelpers, Func<object, int> cookieOf)
 		{
-			UCOMIConnectionPoint c = a;
-			System.Collections.ArrayList d = s;
-			a = null;
-			s = null;
-			if (c == null)
+			UCOMIConnectionPoint oldConnectionPoint = connectionPoint;
+			System.Collections.ArrayList oldSinkHelpers = sinkHelpers;
+			connectionPoint = null;
+			sinkHelpers = null;
+			if (oldConnectionPoint == null)
 			{
 				return;
 			}
 			try
 			{
-				foreach (object e in d)
+				foreach (object sinkHelper in oldSinkHelpers)
 				{
-					c.Unadvise(b(e));
+					oldConnectionPoint.Unadvise(cookieOf(sinkHelper));
 				}
-				Marshal.ReleaseComObject(c);
+				Marshal.ReleaseComObject(oldConnectionPoint);
 			}
 			catch (Exception)
 			{
