@@ -15,7 +15,7 @@ namespace TalleRia.Interop.SmXAudWizLib
     public interface _DSmAudioWizardEvents
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.InteropServices.DispId(1)]
+        [global::System.Runtime.InteropServices.DispId((int)global::TalleRia.Interop.SmXAudWizLib.SmXDSmAudioWizardEventDispIds.DISPID_EVENT_AUDWD_AUDIOWIZARDCOMPLETE)]
         void AudioWizardComplete(global::TalleRia.Interop.SmXAudWizLib.SmXAudioWizardError Result);
     }
 }
